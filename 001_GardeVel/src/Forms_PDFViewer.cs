@@ -319,7 +319,7 @@ namespace GardeVel
 	[ComImport]
 	[Guid("7BEED3D6-AEF2-4AC2-9442-7E1AB75D836D")]
 	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
-	public interface _CTimer
+	public partial interface _CTimer
 	{
 		/// <summary>
 		/// get_Item, let_Item and set_Item share one DispId; they are the three accessor kinds of
@@ -369,7 +369,7 @@ namespace GardeVel
 	[ComImport]
 	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[Guid("66F24CC6-B1BA-4440-8550-25A16FBF3233")]
-	public interface _GSubclass
+	public partial interface _GSubclass
 	{
 		/// <summary>
 		/// Window handles and message numbers are declared as 32-bit ints, so handles wider than 32

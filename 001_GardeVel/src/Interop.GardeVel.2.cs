@@ -14,15 +14,13 @@ System.Object Item{
 }
 
 /// <summary>
-/// CoClassAttribute lets "new _CTimer()" compile to creating CTimerClass. It also gives this
-/// interface the same GUID as CTimer, and the two declarations must stay in step.
+/// CoClassAttribute lets "new _CTimer()" compile to creating CTimerClass. The GUID and the
+/// members are on the other part of _CTimer.
 /// </summary>
 [
-    System.Runtime.InteropServices.ComImportAttribute()
-,   System.Runtime.InteropServices.CoClassAttribute(typeof(CTimerClass))
-,   System.Runtime.InteropServices.GuidAttribute("B75F3858-80AD-4247-A2CC-FBD52C196C07")
+    System.Runtime.InteropServices.CoClassAttribute(typeof(CTimerClass))
 ]
-public interface _CTimer : CTimer {
+public partial interface _CTimer : CTimer {
 }
 
 /// <summary>
@@ -51,6 +49,11 @@ public class CTimerClass : _CTimer,
         get;
     }
 
+    [System.Runtime.InteropServices.DispId(0x40030002)]
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)]
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+    extern System.Object _CTimer.get_Item();
+
     /// <summary>
     /// The two methods let_Item and set_Item share DispId 0x40030002 with the Item getter. COM
     /// dispatch tells them apart by invoke kind, not by the id. Changing either id would break the
@@ -70,6 +73,10 @@ public class CTimerClass : _CTimer,
         get;
     }
 
+    [System.Runtime.InteropServices.DispId(0x68030001)]
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
+    extern System.Int32 _CTimer.get_Interval();
+
     /// <summary>
     /// Unlike the property getter, this setter takes the value by reference with In and Out. A
     /// caller therefore passes a variable, and that variable can hold a changed value after the
@@ -87,6 +94,8 @@ public class CTimerClass : _CTimer,
     [System.Runtime.InteropServices.DispId(0x60030003)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
     public virtual extern void PulseTimer();
+
+    public virtual extern event __CTimer_ThatTimeEventHandler ThatTime;
 }
 
 [
@@ -119,11 +128,9 @@ public interface GSubclass {
 }
 
 [
-    System.Runtime.InteropServices.ComImportAttribute()
-,   System.Runtime.InteropServices.CoClassAttribute(typeof(GSubclassClass))
-,   System.Runtime.InteropServices.GuidAttribute("20158F7A-EE54-476C-86D8-B6CE8721DD32")
+    System.Runtime.InteropServices.CoClassAttribute(typeof(GSubclassClass))
 ]
-public interface _GSubclass : GSubclass {
+public partial interface _GSubclass : GSubclass {
 }
 
 /// <summary>
@@ -166,11 +173,7 @@ public interface ISubclass {
     int WindowProc([System.Runtime.InteropServices.In] int hwnd,                        [System.Runtime.InteropServices.In] int iMsg,                        [System.Runtime.InteropServices.In] int wParam,                        [System.Runtime.InteropServices.In] int lParam);
 }
 
-[
-    System.Runtime.InteropServices.ComImportAttribute()
-,   System.Runtime.InteropServices.GuidAttribute("1CA677FC-EAF2-4D72-902B-B9657A3ADE3B")
-]
-public interface _ISubclass : ISubclass {
+public partial interface _ISubclass : ISubclass {
 }
 
 /// <summary>
@@ -194,8 +197,11 @@ public class ISubclassClass : _ISubclass,
 ,   System.Runtime.InteropServices.ComVisibleAttribute(false)
 ,   System.Runtime.InteropServices.ComImportAttribute()
 ,   System.Runtime.InteropServices.GuidAttribute("12DF6394-F257-45CF-B2F7-AF2BBAB9618F")
+,   System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(__CTimer), typeof(__CTimer_EventProvider))
 ]
 public interface __CTimer_Event {
+
+    event __CTimer_ThatTimeEventHandler ThatTime;
 }
 
 [

@@ -248,6 +248,81 @@ namespace GardeVel
     }
     
     /// <summary>
+    ///Event interface for __PDFViewer. The runtime reads ComEventInterface to create
+    ///__PDFViewer_EventProvider for a subscriber.
+    ///</summary>
+    [ComEventInterface(typeof(__PDFViewer), typeof(__PDFViewer_EventProvider))]
+    [ComVisible(false)]
+    public interface __PDFViewer_Event {
+
+        event __PDFViewer_PDFopenedEventHandler PDFopened;
+
+        event __PDFViewer_ChangeEventHandler Change;
+
+        event __PDFViewer_ClickEventHandler Click;
+
+        event __PDFViewer_DoubleClickEventHandler DoubleClick;
+
+        event __PDFViewer_KeyDownEventHandler KeyDown;
+
+        event __PDFViewer_KeyPressEventHandler KeyPress;
+
+        event __PDFViewer_KeyUpEventHandler KeyUp;
+
+        event __PDFViewer_MouseDownEventHandler MouseDown;
+
+        event __PDFViewer_MouseMoveEventHandler MouseMove;
+
+        event __PDFViewer_MouseUpEventHandler MouseUp;
+
+        event __PDFViewer_PaintEventHandler Paint;
+
+        event __PDFViewer_ResizeEventHandler Resize;
+
+        event __PDFViewer_DownloadStartedEventHandler DownloadStarted;
+
+        event __PDFViewer_DownloadProgressEventHandler DownloadProgress;
+
+        event __PDFViewer_DownloadErrorEventHandler DownloadError;
+
+        event __PDFViewer_DownloadCompleteEventHandler DownloadComplete;
+
+        event __PDFViewer_TextBoxChangeEventHandler TextBoxChange;
+
+        event __PDFViewer_TextBoxClickEventHandler TextBoxClick;
+
+        event __PDFViewer_TextBoxDblClickEventHandler TextBoxDblClick;
+
+        event __PDFViewer_TextBoxGotFocusEventHandler TextBoxGotFocus;
+
+        event __PDFViewer_TextBoxLostFocusEventHandler TextBoxLostFocus;
+
+        event __PDFViewer_TextBoxValidateEventHandler TextBoxValidate;
+
+        event __PDFViewer_TextBoxKeyDownEventHandler TextBoxKeyDown;
+
+        event __PDFViewer_TextBoxKeyPressEventHandler TextBoxKeyPress;
+
+        event __PDFViewer_TextBoxKeyUpEventHandler TextBoxKeyUp;
+
+        event __PDFViewer_TextBoxMouseDownEventHandler TextBoxMouseDown;
+
+        event __PDFViewer_TextBoxMouseUpEventHandler TextBoxMouseUp;
+
+        event __PDFViewer_CheckBoxClickEventHandler CheckBoxClick;
+
+        event __PDFViewer_CheckBoxGotFocusEventHandler CheckBoxGotFocus;
+
+        event __PDFViewer_CheckBoxLostFocusEventHandler CheckBoxLostFocus;
+
+        event __PDFViewer_CheckBoxMouseDownEventHandler CheckBoxMouseDown;
+
+        event __PDFViewer_CheckBoxMouseUpEventHandler CheckBoxMouseUp;
+
+        event __PDFViewer_CheckBoxValidateEventHandler CheckBoxValidate;
+    }
+    
+    /// <summary>
     ///Delegate declaration for method __PDFViewer_ChangeEventHandler
     ///</summary>
     [ComVisible(false)]

@@ -10,7 +10,7 @@ namespace GardeVel
 	/// </summary>
 	[Guid("600CEC5F-3484-4BEA-AFD4-57BA119A3B36"), TypeLibType((short)4304)]
 	[ComImport]
-	public interface _ISubclass
+	public partial interface _ISubclass
 	{
 		/// <summary>
 		/// The runtime supplies the body through COM; handles and message parameters are 32-bit

@@ -12,6 +12,444 @@ namespace GardeVel
 	[ComImport]
 	public interface _PDFViewer
 	{
+		[DispId(1745027112)]
+		bool HideToolbar
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027112)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027112)]
+			set;
+		}
+
+		[DispId(1745027111)]
+		bool DisableOpenPDF
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027111)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027111)]
+			set;
+		}
+
+		[DispId(1745027110)]
+		bool DisablePrintPDF
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027110)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027110)]
+			set;
+		}
+
+		[DispId(1745027109)]
+		bool DisableSavePDF
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027109)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027109)]
+			set;
+		}
+
+		[DispId(1745027108)]
+		bool DisableSavePageAsJPG
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027108)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027108)]
+			set;
+		}
+
+		[DispId(1745027107)]
+		bool DisableSaveAsText
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027107)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027107)]
+			set;
+		}
+
+		[DispId(1745027106)]
+		bool DisableSavePDFasText
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027106)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027106)]
+			set;
+		}
+
+		[DispId(1745027105)]
+		bool DisableSavePDFpages
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027105)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027105)]
+			set;
+		}
+
+		[DispId(1745027104)]
+		bool DisableFind
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027104)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027104)]
+			set;
+		}
+
+		[DispId(1745027103)]
+		bool DisableURL
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027103)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027103)]
+			set;
+		}
+
+		[DispId(1745027102)]
+		bool ShowTooltips
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027102)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027102)]
+			set;
+		}
+
+		[DispId(1745027101)]
+		bool IsPDFloaded
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027101)]
+			get;
+		}
+
+		[DispId(1745027100)]
+		int Page
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027100)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027100)]
+			set;
+		}
+
+		[DispId(1745027099)]
+		int LinkPage
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027099)]
+			get;
+		}
+
+		[DispId(1745027098)]
+		int DotsPerInch
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027098)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027098)]
+			set;
+		}
+
+		[DispId(1745027097)]
+		BorderStyle Border
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027097)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027097)]
+			set;
+		}
+
+		[DispId(1745027096)]
+		uint ControlBackgroundColor
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027096)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027096)]
+			set;
+		}
+
+		[DispId(1745027095)]
+		bool StoreLinks
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027095)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027095)]
+			set;
+		}
+
+		[DispId(1745027094)]
+		int hwnd
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027094)]
+			get;
+		}
+
+		[DispId(1745027093)]
+		int PageTotal
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027093)]
+			get;
+		}
+
+		[DispId(1745027092)]
+		string TooltipOpenPDF
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027092)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027092)]
+			set;
+		}
+
+		[DispId(1745027091)]
+		string TooltipPrintPDF
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027091)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027091)]
+			set;
+		}
+
+		[DispId(1745027090)]
+		string TooltipSavePDF
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027090)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027090)]
+			set;
+		}
+
+		[DispId(1745027089)]
+		string TooltipSavePageAsJPG
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027089)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027089)]
+			set;
+		}
+
+		[DispId(1745027088)]
+		string TooltipSaveAsText
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027088)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027088)]
+			set;
+		}
+
+		[DispId(1745027087)]
+		string TooltipSavePDFasText
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027087)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027087)]
+			set;
+		}
+
+		[DispId(1745027086)]
+		string TooltipSavePDFpages
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027086)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027086)]
+			set;
+		}
+
+		[DispId(1745027085)]
+		string TooltipFind
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027085)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027085)]
+			set;
+		}
+
+		[DispId(1745027084)]
+		string TooltipURL
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027084)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027084)]
+			set;
+		}
+
+		[DispId(1745027083)]
+		string TooltipFirstPage
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027083)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027083)]
+			set;
+		}
+
+		[DispId(1745027082)]
+		string TooltipPreviousPage
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027082)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027082)]
+			set;
+		}
+
+		[DispId(1745027081)]
+		string TooltipNextPage
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027081)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027081)]
+			set;
+		}
+
+		[DispId(1745027080)]
+		string TooltipLastPage
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027080)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027080)]
+			set;
+		}
+
+		[DispId(1745027079)]
+		string TooltipZoomIn
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027079)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027079)]
+			set;
+		}
+
+		[DispId(1745027078)]
+		string TooltipZoomOut
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027078)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027078)]
+			set;
+		}
+
+		[DispId(1745027077)]
+		string TooltipFit
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027077)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027077)]
+			set;
+		}
+
+		[DispId(1745027076)]
+		string Password
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027076)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027076)]
+			set;
+		}
+
+		[DispId(1745027075)]
+		string Path
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027075)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027075)]
+			set;
+		}
+
+		[DispId(1745027074)]
+		bool FitWidth
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027074)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027074)]
+			set;
+		}
+
+		[DispId(1745027073)]
+		bool FitHeight
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027073)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027073)]
+			set;
+		}
+
+		[DispId(1745027072)]
+		string TempPath
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027072)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[DispId(1745027072)]
+			set;
+		}
 		/// <summary>
 		/// Both arguments are passed by reference, so the component may write back to the caller's
 		/// variables.
@@ -264,5 +702,16 @@ namespace GardeVel
 		[DispId(1610809498)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		string GetCheckBoxValue([In][Out] ref short index);
+	}
+
+	/// <summary>
+	/// The coclass interface: "new PDFViewer()" creates PDFViewerClass, and the control's events
+	/// are reached through __PDFViewer_Event.
+	/// </summary>
+	[ComImport]
+	[Guid("1A246702-45AA-42E9-B27B-8840EA60A769")]
+	[CoClass(typeof(PDFViewerClass))]
+	public interface PDFViewer : _PDFViewer, __PDFViewer_Event
+	{
 	}
 }
