@@ -2,23 +2,15 @@
 // a System.Threading.Timer that raises ThatTime on the sinks advised on its one connection point,
 // for __CTimer. Interval is in milliseconds.
 using System;
-using System.Runtime.InteropServices.ComTypes;
 using System.Threading;
 
 namespace GardeVel.StandIn
 {
-    public class CTimerStandIn : _CTimer, __CTimer_Event, IConnectionPointContainer, IDisposable
+    public class CTimerStandIn : ConnectionPointContainer<__CTimer, __CTimer_Event>, _CTimer, __CTimer_Event
     {
-        readonly ConnectionPoint<__CTimer> connectionPoint;
-        __CTimer_Event eventProvider;
         Timer timer;
         int interval;
         object item;
-
-        public CTimerStandIn()
-        {
-            connectionPoint = new ConnectionPoint<__CTimer>(this);
-        }
 
         public object get_Item() { return item; }
         object CTimer.Item { get { return item; } }
@@ -37,30 +29,15 @@ namespace GardeVel.StandIn
 
         public void PulseTimer()
         {
-            connectionPoint.Raise("ThatTime");
-        }
-
-        public void FindConnectionPoint(ref Guid riid, out IConnectionPoint ppCP)
-        {
-            ConnectionPoint<__CTimer>.Find(connectionPoint, ref riid, out ppCP);
-        }
-
-        public void EnumConnectionPoints(out IEnumConnectionPoints ppEnum)
-        {
-            throw new NotImplementedException();
-        }
-
-        __CTimer_Event Events
-        {
-            get { return eventProvider ?? (eventProvider = ConnectionPoint<__CTimer>.CreateProvider<__CTimer_Event>(this)); }
+            RaiseEvent("ThatTime");
         }
 
         event __CTimer_ThatTimeEventHandler __CTimer_Event.ThatTime { add { Events.ThatTime += value; } remove { Events.ThatTime -= value; } }
 
-        public void Dispose()
+        public override void Dispose()
         {
             timer?.Dispose();
-            (eventProvider as IDisposable)?.Dispose();
+            base.Dispose();
         }
     }
 }

@@ -1,6 +1,6 @@
-// Stand-in for a COM object's connection point, which this platform has no COM to provide: one
-// outgoing interface, TSink, whose advised sinks the stand-in control or timer calls when it raises
-// an event. Used by PDFViewerStandIn and CTimerStandIn.
+// Stand-in for a COM object's connection point and its container, which this platform has no COM
+// to provide: one outgoing interface, TSink, whose advised sinks the stand-in control or timer calls
+// when it raises an event. PDFViewerStandIn and CTimerStandIn derive from ConnectionPointContainer.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -21,26 +21,6 @@ namespace GardeVel.StandIn
         public ConnectionPoint(IConnectionPointContainer container)
         {
             this.container = container;
-        }
-
-        /// <summary>
-        /// What FindConnectionPoint does for a container with this one connection point.
-        /// </summary>
-        public static void Find(ConnectionPoint<TSink> point, ref Guid riid, out IConnectionPoint ppCP)
-        {
-            if (riid != typeof(TSink).GUID)
-                throw new COMException("No connection point for " + riid, CONNECT_E_NOCONNECTION);
-            ppCP = point;
-        }
-
-        /// <summary>
-        /// Creates the event provider that [ComEventInterface] on TEvent names, for source, as
-        /// .NET's COM interop does when a handler is first added to a COM object's event.
-        /// </summary>
-        public static TEvent CreateProvider<TEvent>(object source)
-        {
-            var attribute = typeof(TEvent).GetCustomAttribute<ComEventInterfaceAttribute>();
-            return (TEvent)Activator.CreateInstance(attribute.EventProvider, source);
         }
 
         public void GetConnectionInterface(out Guid pIID)
@@ -96,6 +76,65 @@ namespace GardeVel.StandIn
                 method.Invoke(sink, args);
             }
             return args;
+        }
+    }
+
+    public abstract class ConnectionPointContainer<TSink, TEvent> : IConnectionPointContainer, IDisposable
+        where TSink : class where TEvent : class
+    {
+        const int CONNECT_E_NOCONNECTION = unchecked((int)0x80040200);
+
+        readonly ConnectionPoint<TSink> connectionPoint;
+        TEvent eventProvider;
+
+        protected ConnectionPointContainer()
+        {
+            connectionPoint = new ConnectionPoint<TSink>(this);
+        }
+
+        /// <summary>
+        /// The event provider that [ComEventInterface] on TEvent names, created for this object on
+        /// first use, as .NET's COM interop does when a handler is first added to a COM object's
+        /// event.
+        /// </summary>
+        protected TEvent Events
+        {
+            get
+            {
+                if (eventProvider == null)
+                {
+                    var attribute = typeof(TEvent).GetCustomAttribute<ComEventInterfaceAttribute>();
+                    eventProvider = (TEvent)Activator.CreateInstance(attribute.EventProvider, this);
+                }
+                return eventProvider;
+            }
+        }
+
+        /// <summary>
+        /// Raises the TSink event called name on every advised sink and gives back the arguments as
+        /// the sinks left them.
+        /// </summary>
+        public object[] RaiseEvent(string name, params object[] args)
+        {
+            return connectionPoint.Raise(name, args);
+        }
+
+        public void FindConnectionPoint(ref Guid riid, out IConnectionPoint ppCP)
+        {
+            if (riid != typeof(TSink).GUID)
+                throw new COMException("No connection point for " + riid, CONNECT_E_NOCONNECTION);
+            ppCP = connectionPoint;
+        }
+
+        public void EnumConnectionPoints(out IEnumConnectionPoints ppEnum)
+        {
+            throw new NotImplementedException();
+        }
+
+        /// <summary>Disposes the event provider, as releasing a COM object's wrapper does.</summary>
+        public virtual void Dispose()
+        {
+            (eventProvider as IDisposable)?.Dispose();
         }
     }
 }

@@ -8,7 +8,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Runtime.InteropServices.ComTypes;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
@@ -16,15 +15,13 @@ using IOPath = System.IO.Path;
 
 namespace GardeVel.StandIn
 {
-    public class PDFViewerStandIn : PDFViewer, IConnectionPointContainer, IDisposable
+    public class PDFViewerStandIn : ConnectionPointContainer<__PDFViewer, __PDFViewer_Event>, PDFViewer
     {
         static readonly Encoding Latin1 = Encoding.GetEncoding(28591);
         static readonly Regex PageObject = new Regex(@"/Type\s*/Page(?![A-Za-z])");
         static readonly Regex StringLiteral = new Regex(@"\(((?:\\.|[^\\()])*)\)", RegexOptions.Singleline);
         static readonly Regex IndirectObject = new Regex(@"(\d+)\s+\d+\s+obj\b(.*?)endobj", RegexOptions.Singleline);
 
-        readonly ConnectionPoint<__PDFViewer> connectionPoint;
-        __PDFViewer_Event eventProvider;
 
         string text;
         int[] pageStarts = new int[0];
@@ -38,7 +35,6 @@ namespace GardeVel.StandIn
 
         public PDFViewerStandIn()
         {
-            connectionPoint = new ConnectionPoint<__PDFViewer>(this);
             DotsPerInch = 100;
             Path = "";
             Password = "";
@@ -490,34 +486,8 @@ namespace GardeVel.StandIn
 
         // ---- events ----
 
-        /// <summary>
-        /// Raises the __PDFViewer event called name on every advised sink, as the control does from
-        /// a person's input in its window, and gives back the arguments as the sinks left them.
-        /// </summary>
-        public object[] RaiseEvent(string name, params object[] args)
-        {
-            return connectionPoint.Raise(name, args);
-        }
-
-        public void FindConnectionPoint(ref Guid riid, out IConnectionPoint ppCP)
-        {
-            ConnectionPoint<__PDFViewer>.Find(connectionPoint, ref riid, out ppCP);
-        }
-
-        public void EnumConnectionPoints(out IEnumConnectionPoints ppEnum)
-        {
-            throw new NotImplementedException();
-        }
-
-        __PDFViewer_Event Events
-        {
-            get { return eventProvider ?? (eventProvider = ConnectionPoint<__PDFViewer>.CreateProvider<__PDFViewer_Event>(this)); }
-        }
-
-        public void Dispose()
-        {
-            (eventProvider as IDisposable)?.Dispose();
-        }
+        // RaiseEvent (in ConnectionPointContainer) raises a named event with given arguments, as the
+        // control does from a person's input in its window.
 
         event __PDFViewer_PDFopenedEventHandler __PDFViewer_Event.PDFopened { add { Events.PDFopened += value; } remove { Events.PDFopened -= value; } }
         event __PDFViewer_ChangeEventHandler __PDFViewer_Event.Change { add { Events.Change += value; } remove { Events.Change -= value; } }

@@ -450,6 +450,7 @@ namespace GardeVel
 			[DispId(1745027072)]
 			set;
 		}
+
 		/// <summary>
 		/// Both arguments are passed by reference, so the component may write back to the caller's
 		/// variables.
