@@ -133,6 +133,7 @@ namespace GardeVel.Tests
             string output = "highlighted.pdf";
             Assert.Equal("3", viewer.FindTextAndHighlight(ref output, "again"));
             Assert.Equal(Path.GetFullPath("highlighted.pdf"), output);
+            Assert.Equal(viewer.FindTextAndHighlight(ref output, "again"), viewer.FindTextAndHighlight(ref output, "again", ref page, ref caseSensitive));
 
             string name = "name", value = "Bea";
             bool flatten = false, readOnly = false;
