@@ -11,7 +11,7 @@ namespace GardeVel.StandIn
 {
     public sealed class ConnectionPoint<TSink> : IConnectionPoint where TSink : class
     {
-        const int CONNECT_E_NOCONNECTION = unchecked((int)0x80040200);
+        internal const int CONNECT_E_NOCONNECTION = unchecked((int)0x80040200);
         const int CONNECT_E_CANNOTCONNECT = unchecked((int)0x80040202);
 
         readonly IConnectionPointContainer container;
@@ -82,8 +82,6 @@ namespace GardeVel.StandIn
     public abstract class ConnectionPointContainer<TSink, TEvent> : IConnectionPointContainer, IDisposable
         where TSink : class where TEvent : class
     {
-        const int CONNECT_E_NOCONNECTION = unchecked((int)0x80040200);
-
         readonly ConnectionPoint<TSink> connectionPoint;
         TEvent eventProvider;
 
@@ -122,7 +120,7 @@ namespace GardeVel.StandIn
         public void FindConnectionPoint(ref Guid riid, out IConnectionPoint ppCP)
         {
             if (riid != typeof(TSink).GUID)
-                throw new COMException("No connection point for " + riid, CONNECT_E_NOCONNECTION);
+                throw new COMException("No connection point for " + riid, ConnectionPoint<TSink>.CONNECT_E_NOCONNECTION);
             ppCP = connectionPoint;
         }
 

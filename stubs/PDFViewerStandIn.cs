@@ -19,7 +19,8 @@ namespace GardeVel.StandIn
     {
         static readonly Encoding Latin1 = Encoding.GetEncoding(28591);
         static readonly Regex PageObject = new Regex(@"/Type\s*/Page(?![A-Za-z])");
-        static readonly Regex StringLiteral = new Regex(@"\(((?:\\.|[^\\()])*)\)", RegexOptions.Singleline);
+        const string Literal = @"\(((?:\\.|[^\\()])*)\)";
+        static readonly Regex StringLiteral = new Regex(Literal, RegexOptions.Singleline);
         static readonly Regex IndirectObject = new Regex(@"(\d+)\s+\d+\s+obj\b(.*?)endobj", RegexOptions.Singleline);
 
 
@@ -188,7 +189,18 @@ namespace GardeVel.StandIn
 
         static IEnumerable<string> Strings(string source)
         {
-            return StringLiteral.Matches(source).Cast<Match>().Select(m => Regex.Replace(m.Groups[1].Value, @"\\(.)", "$1"));
+            return StringLiteral.Matches(source).Cast<Match>().Select(Unescape);
+        }
+
+        /// <summary>The strings after /key in source.</summary>
+        static IEnumerable<string> Values(string source, string key)
+        {
+            return Regex.Matches(source, "/" + key + @"\s*" + Literal, RegexOptions.Singleline).Cast<Match>().Select(Unescape);
+        }
+
+        static string Unescape(Match literal)
+        {
+            return Regex.Replace(literal.Groups[1].Value, @"\\(.)", "$1");
         }
 
         List<string> PageStrings(int i)
@@ -240,8 +252,7 @@ namespace GardeVel.StandIn
             if (!IsPDFloaded || lngPage < 0 || lngPage > PageTotal)
                 return "";
             string source = lngPage == 0 ? text : PageSource(lngPage);
-            var links = Regex.Matches(source, @"/URI\s*(\((?:\\.|[^\\()])*\))").Cast<Match>().SelectMany(m => Strings(m.Groups[1].Value));
-            return string.Join(Environment.NewLine, links);
+            return string.Join(Environment.NewLine, Values(source, "URI"));
         }
 
         public int ExtractImages(string strFilePath, ref string strFileName)
@@ -303,8 +314,7 @@ namespace GardeVel.StandIn
         /// <summary>The string after /key in a dictionary, or null.</summary>
         static string Value(string dictionary, string key)
         {
-            Match m = Regex.Match(dictionary, "/" + key + @"\s*(\((?:\\.|[^\\()])*\))");
-            return m.Success ? Strings(m.Groups[1].Value).First() : null;
+            return Values(dictionary, key).FirstOrDefault();
         }
 
         public string GetFormFields(ref string strTextfile)
