@@ -17,11 +17,19 @@ namespace GardeVel
         }
 
         /// <summary>
-        /// The cleanup that Dispose runs: every sink helper still in the list is unadvised by its
-        /// cookie and the connection point is released. Both fields are cleared and any exception
-        /// is swallowed, so Dispose never throws.
+        /// The finalizer runs the cleanup for a provider that was never disposed.
         /// </summary>
-        private void Finalize()
+        ~__CTimer_EventProvider()
+        {
+            this.Cleanup();
+        }
+
+        /// <summary>
+        /// The cleanup that Dispose and the finalizer run: every sink helper still in the list is
+        /// unadvised by its cookie and the connection point is released. Both fields are cleared
+        /// and any exception is swallowed, so neither throws.
+        /// </summary>
+        private void Cleanup()
         {
             lock (this)
             {

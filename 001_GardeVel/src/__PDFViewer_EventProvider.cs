@@ -1855,12 +1855,12 @@ namespace GardeVel
         }
         
         /// <summary>
-        /// Runs Finalize directly and then tells the garbage collector not to call it a second
-        /// time.
+        /// Runs the finalizer's cleanup directly and then tells the garbage collector not to run
+        /// it a second time.
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             GC.SuppressFinalize(this);
         }
     }
