@@ -23,15 +23,11 @@ namespace GardeVel.StandIn
         static readonly Regex StringLiteral = new Regex(Literal, RegexOptions.Singleline);
         static readonly Regex IndirectObject = new Regex(@"(\d+)\s+\d+\s+obj\b(.*?)endobj", RegexOptions.Singleline);
 
-
         string text;
         int[] pageStarts = new int[0];
         readonly List<KeyValuePair<int, string>> addedTexts = new List<KeyValuePair<int, string>>();
         readonly Dictionary<string, string> fieldValues = new Dictionary<string, string>();
         readonly int[] scrollValues = new int[2];
-        bool bookmarksExpanded, showSaveButton, showSaveAsButton, showResetButton;
-        PageModeType initialView;
-        PageLayoutType pageLayout;
         int page;
 
         public PDFViewerStandIn()
@@ -400,33 +396,15 @@ namespace GardeVel.StandIn
             return IsRange(lngStartPage, lngEndPage == 0 ? PageTotal : lngEndPage);
         }
 
-        public short ExpandBookmarks()
-        {
-            bookmarksExpanded = true;
-            return (short)(IsPDFloaded ? 1 : 0);
-        }
-
-        public short CollapseBookmarks()
-        {
-            bookmarksExpanded = false;
-            return (short)(IsPDFloaded ? 1 : 0);
-        }
-
-        public short SetInitialView(PageModeType lngPageMode)
-        {
-            initialView = lngPageMode;
-            return (short)(IsPDFloaded ? 1 : 0);
-        }
-
-        public short SetPageLayout(PageLayoutType lngPageLayout)
-        {
-            pageLayout = lngPageLayout;
-            return (short)(IsPDFloaded ? 1 : 0);
-        }
-
-        public void ShowHideSaveButton(ref bool blnShow) { showSaveButton = blnShow; }
-        public void ShowHideSaveAsButton(ref bool blnShow) { showSaveAsButton = blnShow; }
-        public void ShowHideResetButton(ref bool blnShow) { showResetButton = blnShow; }
+        // Bookmarks, the initial view, the page layout and the toolbar's buttons are shown only in
+        // the control's window, which the stand-in doesn't have.
+        public short ExpandBookmarks() { return (short)(IsPDFloaded ? 1 : 0); }
+        public short CollapseBookmarks() { return (short)(IsPDFloaded ? 1 : 0); }
+        public short SetInitialView(PageModeType lngPageMode) { return (short)(IsPDFloaded ? 1 : 0); }
+        public short SetPageLayout(PageLayoutType lngPageLayout) { return (short)(IsPDFloaded ? 1 : 0); }
+        public void ShowHideSaveButton(ref bool blnShow) { }
+        public void ShowHideSaveAsButton(ref bool blnShow) { }
+        public void ShowHideResetButton(ref bool blnShow) { }
 
         public void ScrollControl(ref ScrollBarConstants eBar, ref int lngValue)
         {
