@@ -434,18 +434,15 @@ namespace AxGardeVel {
         /// only because the raise methods expect one.
         /// </summary>
         public virtual void Change() {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnChange(parent, e);
+            parent.RaiseOnChange(parent, new System.EventArgs());
         }
         
         public virtual void Click() {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnClickEvent(parent, e);
+            parent.RaiseOnClickEvent(parent, new System.EventArgs());
         }
         
         public virtual void DoubleClick() {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnDoubleClickEvent(parent, e);
+            parent.RaiseOnDoubleClickEvent(parent, new System.EventArgs());
         }
         
         public virtual void KeyDown(ref short keyCode, ref short shift) {
@@ -496,13 +493,11 @@ namespace AxGardeVel {
         }
         
         public virtual void Paint() {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnPaintEvent(parent, e);
+            parent.RaiseOnPaintEvent(parent, new System.EventArgs());
         }
         
         public virtual void Resize() {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnResizeEvent(parent, e);
+            parent.RaiseOnResizeEvent(parent, new System.EventArgs());
         }
         
         public virtual void DownloadStarted(ref string saveFile) {

@@ -1062,24 +1062,21 @@ namespace AxGardeVel {
     throw new AxHost.InvalidActiveXStateException("RemovePassword",  AxHost.ActiveXInvokeKind.MethodInvoke);
    // The ref string is passed straight to the control, so any change the control makes reaches the
    // caller.
-   short _retval = (short) ocx.RemovePassword(ref strPassword);
-   return _retval;
+   return ocx.RemovePassword(ref strPassword);
   }
   // Method ExpandBookmarks
   public virtual  short ExpandBookmarks()
   {
    if (ocx == null)
     throw new AxHost.InvalidActiveXStateException("ExpandBookmarks",  AxHost.ActiveXInvokeKind.MethodInvoke);
-   short _retval = (short) ocx.ExpandBookmarks();
-   return _retval;
+   return ocx.ExpandBookmarks();
   }
   // Method CollapseBookmarks
   public virtual  short CollapseBookmarks()
   {
    if (ocx == null)
     throw new AxHost.InvalidActiveXStateException("CollapseBookmarks",  AxHost.ActiveXInvokeKind.MethodInvoke);
-   short _retval = (short) ocx.CollapseBookmarks();
-   return _retval;
+   return ocx.CollapseBookmarks();
   }
   // Method SavePageAsImageFile
   public virtual  short SavePageAsImageFile(ref string strImageFile, ref GardeVel.ImageType lngImageType, ref int lngDotsPerInch)
@@ -1088,16 +1085,14 @@ namespace AxGardeVel {
     throw new AxHost.InvalidActiveXStateException("SavePageAsImageFile",  AxHost.ActiveXInvokeKind.MethodInvoke);
    // All three arguments are by ref. The control can change the file name, image type and DPI seen
    // by the caller.
-   short _retval = (short) ocx.SavePageAsImageFile(ref strImageFile, ref lngImageType, ref lngDotsPerInch);
-   return _retval;
+   return ocx.SavePageAsImageFile(ref strImageFile, ref lngImageType, ref lngDotsPerInch);
   }
   // Method SavePageAsTextFile
   public virtual  short SavePageAsTextFile(ref string strTextfile)
   {
    if (ocx == null)
     throw new AxHost.InvalidActiveXStateException("SavePageAsTextFile",  AxHost.ActiveXInvokeKind.MethodInvoke);
-   short _retval = (short) ocx.SavePageAsTextFile(ref strTextfile);
-   return _retval;
+   return ocx.SavePageAsTextFile(ref strTextfile);
   }
   // Method SavePDFAsTextFile
   public virtual  short SavePDFAsTextFile(string strTextfile)
@@ -1105,16 +1100,14 @@ namespace AxGardeVel {
    if (ocx == null)
     throw new AxHost.InvalidActiveXStateException("SavePDFAsTextFile",  AxHost.ActiveXInvokeKind.MethodInvoke);
    // Passes start page 1 and end page 0, the same pair PrintPDF uses as its default range.
-   short _retval = (short) ocx.SavePDFAsTextFile(strTextfile, 1, 0);
-   return _retval;
+   return ocx.SavePDFAsTextFile(strTextfile, 1, 0);
   }
   // Method SavePDFAsTextFile
   public virtual  short SavePDFAsTextFile(string strTextfile, int lngStartPage, int lngEndPage)
   {
    if (ocx == null)
     throw new AxHost.InvalidActiveXStateException("SavePDFAsTextFile",  AxHost.ActiveXInvokeKind.MethodInvoke);
-   short _retval = (short) ocx.SavePDFAsTextFile(strTextfile, lngStartPage, lngEndPage);
-   return _retval;
+   return ocx.SavePDFAsTextFile(strTextfile, lngStartPage, lngEndPage);
   }
   // Method FindText
   public virtual  string FindText(string strText)
@@ -1126,17 +1119,15 @@ namespace AxGardeVel {
    // variables. Only strText is in the array, and it is not ref, so nothing is copied back.
    object[] _obj = new object[]{
     strText,
-    (object)0,   //lngPage
-    (object)false   //blnCaseSensitive
+    0,   //lngPage
+    false   //blnCaseSensitive
    };
-   Type type = typeof(GardeVel._PDFViewer);
    // GetMethod looks the member up by name alone. It finds one match only while _PDFViewer has a
    // single FindText, and renaming it there makes _method null.
-   System.Reflection.MethodInfo _method = type.GetMethod("FindText");
+   System.Reflection.MethodInfo _method = typeof(GardeVel._PDFViewer).GetMethod("FindText");
    // Invoke passes ocx as the target and the array as the arguments. Any by-ref results are
    // written back into _obj.
-   string _retval = (string) _method.Invoke(ocx, _obj);
-   return _retval;
+   return (string) _method.Invoke(ocx, _obj);
   }
   // Method FindText
   public virtual  string FindText(string strText, ref int lngPage, ref bool blnCaseSensitive)
@@ -1145,8 +1136,7 @@ namespace AxGardeVel {
     throw new AxHost.InvalidActiveXStateException("FindText",  AxHost.ActiveXInvokeKind.MethodInvoke);
    // lngPage and blnCaseSensitive are by ref, so the control's updated values come back to the
    // caller.
-   string _retval = (string) ocx.FindText(strText, ref lngPage, ref blnCaseSensitive);
-   return _retval;
+   return ocx.FindText(strText, ref lngPage, ref blnCaseSensitive);
   }
   // Method FindTextAndHighlight
   public virtual  string FindTextAndHighlight(ref string strOutputPDFfile, string strText)
@@ -1158,13 +1148,12 @@ namespace AxGardeVel {
    object[] _obj = new object[]{
     strOutputPDFfile,
     strText,
-    (object)0,   //lngPage
-    (object)false   //blnCaseSensitive
+    0,   //lngPage
+    false   //blnCaseSensitive
    };
-   Type type = typeof(GardeVel._PDFViewer);
    // The lookup is by name, as in FindText. It relies on _PDFViewer having a single
    // FindTextAndHighlight.
-   System.Reflection.MethodInfo _method = type.GetMethod("FindTextAndHighlight");
+   System.Reflection.MethodInfo _method = typeof(GardeVel._PDFViewer).GetMethod("FindTextAndHighlight");
    string _retval = (string) _method.Invoke(ocx, _obj);
    // Copies the by-ref output file name that Invoke wrote back into the array to the caller's ref
    // argument. The defaulted page and case slots are dropped.
@@ -1176,8 +1165,7 @@ namespace AxGardeVel {
   {
    if (ocx == null)
     throw new AxHost.InvalidActiveXStateException("FindTextAndHighlight",  AxHost.ActiveXInvokeKind.MethodInvoke);
-   string _retval = (string) ocx.FindTextAndHighlight(ref strOutputPDFfile, strText, ref lngPage, ref blnCaseSensitive);
-   return _retval;
+   return ocx.FindTextAndHighlight(ref strOutputPDFfile, strText, ref lngPage, ref blnCaseSensitive);
   }
   // Method SetFormFieldDefaultValue
   public virtual  short SetFormFieldDefaultValue(ref string strFieldName, ref string strFieldValue)
@@ -1189,10 +1177,9 @@ namespace AxGardeVel {
    object[] _obj = new object[]{
     strFieldName,
     strFieldValue,
-    (object)false   //blnFlatten
+    false   //blnFlatten
    };
-   Type type = typeof(GardeVel._PDFViewer);
-   System.Reflection.MethodInfo _method = type.GetMethod("SetFormFieldDefaultValue");
+   System.Reflection.MethodInfo _method = typeof(GardeVel._PDFViewer).GetMethod("SetFormFieldDefaultValue");
    short _retval = (short) _method.Invoke(ocx, _obj);
    // Slot order matches the array above: 0 is the name and 1 is the value.
    strFieldName = (string)_obj[0];
@@ -1204,8 +1191,7 @@ namespace AxGardeVel {
   {
    if (ocx == null)
     throw new AxHost.InvalidActiveXStateException("SetFormFieldDefaultValue",  AxHost.ActiveXInvokeKind.MethodInvoke);
-   short _retval = (short) ocx.SetFormFieldDefaultValue(ref strFieldName, ref strFieldValue, ref blnFlatten);
-   return _retval;
+   return ocx.SetFormFieldDefaultValue(ref strFieldName, ref strFieldValue, ref blnFlatten);
   }
   // Method SetFormFieldValue
   public virtual  short SetFormFieldValue(ref string strFieldName, ref string strFieldValue)
@@ -1217,11 +1203,10 @@ namespace AxGardeVel {
    object[] _obj = new object[]{
     strFieldName,
     strFieldValue,
-    (object)false,   //blnFlatten
-    (object)false   //blnReadOnly
+    false,   //blnFlatten
+    false   //blnReadOnly
    };
-   Type type = typeof(GardeVel._PDFViewer);
-   System.Reflection.MethodInfo _method = type.GetMethod("SetFormFieldValue");
+   System.Reflection.MethodInfo _method = typeof(GardeVel._PDFViewer).GetMethod("SetFormFieldValue");
    short _retval = (short) _method.Invoke(ocx, _obj);
    // Slot 0 is the field name and slot 1 is the value, matching the array above.
    strFieldName = (string)_obj[0];
@@ -1233,16 +1218,14 @@ namespace AxGardeVel {
   {
    if (ocx == null)
     throw new AxHost.InvalidActiveXStateException("SetFormFieldValue",  AxHost.ActiveXInvokeKind.MethodInvoke);
-   short _retval = (short) ocx.SetFormFieldValue(ref strFieldName, ref strFieldValue, ref blnFlatten, ref blnReadOnly);
-   return _retval;
+   return ocx.SetFormFieldValue(ref strFieldName, ref strFieldValue, ref blnFlatten, ref blnReadOnly);
   }
   // Method SetFormPDF
   public virtual  short SetFormPDF(ref string strPDFfile)
   {
    if (ocx == null)
     throw new AxHost.InvalidActiveXStateException("SetFormPDF",  AxHost.ActiveXInvokeKind.MethodInvoke);
-   short _retval = (short) ocx.SetFormPDF(ref strPDFfile);
-   return _retval;
+   return ocx.SetFormPDF(ref strPDFfile);
   }
   // Method SetFormFields
   public virtual  string SetFormFields(ref string strConnection, ref string strSQL, string strPath, ref string strFile)
@@ -1256,11 +1239,10 @@ namespace AxGardeVel {
     strSQL,
     strPath,
     strFile,
-    (object)false,   //blnFlattenFields
-    (object)false   //blnReadOnlyFields
+    false,   //blnFlattenFields
+    false   //blnReadOnlyFields
    };
-   Type type = typeof(GardeVel._PDFViewer);
-   System.Reflection.MethodInfo _method = type.GetMethod("SetFormFields");
+   System.Reflection.MethodInfo _method = typeof(GardeVel._PDFViewer).GetMethod("SetFormFields");
    string _retval = (string) _method.Invoke(ocx, _obj);
    // Copies back the by-ref slots: 0 for the connection, 1 for the SQL and 3 for the file. Index
    // 2, strPath, is skipped on purpose.
@@ -1276,24 +1258,21 @@ namespace AxGardeVel {
     throw new AxHost.InvalidActiveXStateException("SetFormFields",  AxHost.ActiveXInvokeKind.MethodInvoke);
    // Direct call. All by-ref arguments, including both flags, come back to the caller. strPath is
    // passed by value.
-   string _retval = (string) ocx.SetFormFields(ref strConnection, ref strSQL, strPath, ref strFile, ref blnFlattenFields, ref blnReadOnlyFields);
-   return _retval;
+   return ocx.SetFormFields(ref strConnection, ref strSQL, strPath, ref strFile, ref blnFlattenFields, ref blnReadOnlyFields);
   }
   // Method SetInitialView
   public virtual  short SetInitialView(GardeVel.PageModeType lngPageMode)
   {
    if (ocx == null)
     throw new AxHost.InvalidActiveXStateException("SetInitialView",  AxHost.ActiveXInvokeKind.MethodInvoke);
-   short _retval = (short) ocx.SetInitialView(lngPageMode);
-   return _retval;
+   return ocx.SetInitialView(lngPageMode);
   }
   // Method SetPageLayout
   public virtual  short SetPageLayout(GardeVel.PageLayoutType lngPageLayout)
   {
    if (ocx == null)
     throw new AxHost.InvalidActiveXStateException("SetPageLayout",  AxHost.ActiveXInvokeKind.MethodInvoke);
-   short _retval = (short) ocx.SetPageLayout(lngPageLayout);
-   return _retval;
+   return ocx.SetPageLayout(lngPageLayout);
   }
   // Method BeginDownload
   public virtual  bool BeginDownload(ref string strURL, ref string strFile)
@@ -1302,38 +1281,34 @@ namespace AxGardeVel {
     throw new AxHost.InvalidActiveXStateException("BeginDownload",  AxHost.ActiveXInvokeKind.MethodInvoke);
    // Both the URL and the file are by ref and may be changed by the control. Progress and the
    // result arrive through the Download events.
-   bool _retval = (bool) ocx.BeginDownload(ref strURL, ref strFile);
-   return _retval;
+   return ocx.BeginDownload(ref strURL, ref strFile);
   }
   // Method PrintPDF
   public virtual  bool PrintPDF()
   {
    if (ocx == null)
     throw new AxHost.InvalidActiveXStateException("PrintPDF",  AxHost.ActiveXInvokeKind.MethodInvoke);
-   // These defaults print to printer "" from page 1 to page 0, with the PageScalingType default
-   // (its zero value), no auto-rotate and an empty title. A start of 1 with an end of 0 is the
+   // These defaults print to printer "" from page 1 to page 0, with scaling
+   // PageScalingType.None, no auto-rotate and an empty title. A start of 1 with an end of 0 is the
    // same pair SavePDFAsTextFile uses for its no-range call.
    object[] _obj = new object[]{
     "",   //strPrinter
-    (object)1,   //lngStartPage
-    (object)0,   //lngEndPage
-    default(GardeVel.PageScalingType),   //lngPageScaling
-    (object)false,   //blnAutoRotateCenter
+    1,   //lngStartPage
+    0,   //lngEndPage
+    GardeVel.PageScalingType.None,   //lngPageScaling
+    false,   //blnAutoRotateCenter
     ""   //strTitle
    };
-   Type type = typeof(GardeVel._PDFViewer);
    // The lookup is by name. It relies on _PDFViewer having a single PrintPDF.
-   System.Reflection.MethodInfo _method = type.GetMethod("PrintPDF");
-   bool _retval = (bool) _method.Invoke(ocx, _obj);
-   return _retval;
+   System.Reflection.MethodInfo _method = typeof(GardeVel._PDFViewer).GetMethod("PrintPDF");
+   return (bool) _method.Invoke(ocx, _obj);
   }
   // Method PrintPDF
   public virtual  bool PrintPDF(string strPrinter, int lngStartPage, int lngEndPage, GardeVel.PageScalingType lngPageScaling, bool blnAutoRotateCenter, string strTitle)
   {
    if (ocx == null)
     throw new AxHost.InvalidActiveXStateException("PrintPDF",  AxHost.ActiveXInvokeKind.MethodInvoke);
-   bool _retval = (bool) ocx.PrintPDF(strPrinter, lngStartPage, lngEndPage, lngPageScaling, blnAutoRotateCenter, strTitle);
-   return _retval;
+   return ocx.PrintPDF(strPrinter, lngStartPage, lngEndPage, lngPageScaling, blnAutoRotateCenter, strTitle);
   }
   // Method GetOutLines
   public virtual  void GetOutLines(ref object tv)
@@ -1357,8 +1332,7 @@ namespace AxGardeVel {
   {
    if (ocx == null)
     throw new AxHost.InvalidActiveXStateException("IsAlphaNumeric",  AxHost.ActiveXInvokeKind.MethodInvoke);
-   bool _retval = (bool) ocx.IsAlphaNumeric(ref sChr);
-   return _retval;
+   return ocx.IsAlphaNumeric(ref sChr);
   }
   // Method ShowHideSaveButton
   public virtual  void ShowHideSaveButton(ref bool blnShow)
@@ -1387,8 +1361,7 @@ namespace AxGardeVel {
    if (ocx == null)
     throw new AxHost.InvalidActiveXStateException("GetTextBoxValue",  AxHost.ActiveXInvokeKind.MethodInvoke);
    // index is by ref, so the control may change the caller's value.
-   string _retval = (string) ocx.GetTextBoxValue(ref index);
-   return _retval;
+   return ocx.GetTextBoxValue(ref index);
   }
   // Method GetCheckBoxValue
   public virtual  string GetCheckBoxValue(ref short index)
@@ -1396,8 +1369,7 @@ namespace AxGardeVel {
    if (ocx == null)
     throw new AxHost.InvalidActiveXStateException("GetCheckBoxValue",  AxHost.ActiveXInvokeKind.MethodInvoke);
    // index is by ref, as in GetTextBoxValue.
-   string _retval = (string) ocx.GetCheckBoxValue(ref index);
-   return _retval;
+   return ocx.GetCheckBoxValue(ref index);
   }
   // Method HasPassword
   public virtual  bool HasPassword()
@@ -1409,18 +1381,15 @@ namespace AxGardeVel {
    object[] _obj = new object[]{
     ""   //strPDF
    };
-   Type type = typeof(GardeVel._PDFViewer);
-   System.Reflection.MethodInfo _method = type.GetMethod("HasPassword");
-   bool _retval = (bool) _method.Invoke(ocx, _obj);
-   return _retval;
+   System.Reflection.MethodInfo _method = typeof(GardeVel._PDFViewer).GetMethod("HasPassword");
+   return (bool) _method.Invoke(ocx, _obj);
   }
   // Method HasPassword
   public virtual  bool HasPassword(string strPDF)
   {
    if (ocx == null)
     throw new AxHost.InvalidActiveXStateException("HasPassword",  AxHost.ActiveXInvokeKind.MethodInvoke);
-   bool _retval = (bool) ocx.HasPassword(strPDF);
-   return _retval;
+   return ocx.HasPassword(strPDF);
   }
   // Method NextPage
   public virtual  void NextPage()
@@ -1463,33 +1432,29 @@ namespace AxGardeVel {
    if (ocx == null)
     throw new AxHost.InvalidActiveXStateException("AddComment",  AxHost.ActiveXInvokeKind.MethodInvoke);
    // This overload passes blnOpen as false.
-   short _retval = (short) ocx.AddComment(lngIcon, ref strText, lngStartPage, lngEndPage, dblX, dblY, dblPopupX, dblPopupY, dblPopupWidth, dblPopupHeight, strTitle, dblRed, dblGreen, dblBlue, false);
-   return _retval;
+   return ocx.AddComment(lngIcon, ref strText, lngStartPage, lngEndPage, dblX, dblY, dblPopupX, dblPopupY, dblPopupWidth, dblPopupHeight, strTitle, dblRed, dblGreen, dblBlue, false);
   }
   // Method AddComment
   public virtual  short AddComment(GardeVel.IconType lngIcon, ref string strText, int lngStartPage, int lngEndPage, double dblX, double dblY, double dblPopupX, double dblPopupY, double dblPopupWidth, double dblPopupHeight, string strTitle, double dblRed, double dblGreen, double dblBlue, bool blnOpen)
   {
    if (ocx == null)
     throw new AxHost.InvalidActiveXStateException("AddComment",  AxHost.ActiveXInvokeKind.MethodInvoke);
-   short _retval = (short) ocx.AddComment(lngIcon, ref strText, lngStartPage, lngEndPage, dblX, dblY, dblPopupX, dblPopupY, dblPopupWidth, dblPopupHeight, strTitle, dblRed, dblGreen, dblBlue, blnOpen);
-   return _retval;
+   return ocx.AddComment(lngIcon, ref strText, lngStartPage, lngEndPage, dblX, dblY, dblPopupX, dblPopupY, dblPopupWidth, dblPopupHeight, strTitle, dblRed, dblGreen, dblBlue, blnOpen);
   }
   // Method AddText
   public virtual  short AddText(ref string strText, int lngStartPage, int lngEndPage, double dblX, double dblY, double dblSize, double dblRed, double dblGreen, double dblBlue)
   {
    if (ocx == null)
     throw new AxHost.InvalidActiveXStateException("AddText",  AxHost.ActiveXInvokeKind.MethodInvoke);
-   // This overload passes transparency 0, rotation 0 and FontType value 0.
-   short _retval = (short) ocx.AddText(ref strText, lngStartPage, lngEndPage, dblX, dblY, dblSize, dblRed, dblGreen, dblBlue, 0, 0, 0);
-   return _retval;
+   // This overload passes transparency 0, rotation 0 and FontType.Courier.
+   return ocx.AddText(ref strText, lngStartPage, lngEndPage, dblX, dblY, dblSize, dblRed, dblGreen, dblBlue, 0, 0, GardeVel.FontType.Courier);
   }
   // Method AddText
   public virtual  short AddText(ref string strText, int lngStartPage, int lngEndPage, double dblX, double dblY, double dblSize, double dblRed, double dblGreen, double dblBlue, short intTransparency, double dblRotation, GardeVel.FontType lngFontID)
   {
    if (ocx == null)
     throw new AxHost.InvalidActiveXStateException("AddText",  AxHost.ActiveXInvokeKind.MethodInvoke);
-   short _retval = (short) ocx.AddText(ref strText, lngStartPage, lngEndPage, dblX, dblY, dblSize, dblRed, dblGreen, dblBlue, intTransparency, dblRotation, lngFontID);
-   return _retval;
+   return ocx.AddText(ref strText, lngStartPage, lngEndPage, dblX, dblY, dblSize, dblRed, dblGreen, dblBlue, intTransparency, dblRotation, lngFontID);
   }
   // Method AddImageFile
   public virtual  short AddImageFile(ref string strImageFile, int lngStartPage, int lngEndPage, double dblX, double dblY, double dblSize)
@@ -1497,32 +1462,28 @@ namespace AxGardeVel {
    if (ocx == null)
     throw new AxHost.InvalidActiveXStateException("AddImageFile",  AxHost.ActiveXInvokeKind.MethodInvoke);
    // This overload passes transparency 0.
-   short _retval = (short) ocx.AddImageFile(ref strImageFile, lngStartPage, lngEndPage, dblX, dblY, dblSize, 0);
-   return _retval;
+   return ocx.AddImageFile(ref strImageFile, lngStartPage, lngEndPage, dblX, dblY, dblSize, 0);
   }
   // Method AddImageFile
   public virtual  short AddImageFile(ref string strImageFile, int lngStartPage, int lngEndPage, double dblX, double dblY, double dblSize, short intTransparency)
   {
    if (ocx == null)
     throw new AxHost.InvalidActiveXStateException("AddImageFile",  AxHost.ActiveXInvokeKind.MethodInvoke);
-   short _retval = (short) ocx.AddImageFile(ref strImageFile, lngStartPage, lngEndPage, dblX, dblY, dblSize, intTransparency);
-   return _retval;
+   return ocx.AddImageFile(ref strImageFile, lngStartPage, lngEndPage, dblX, dblY, dblSize, intTransparency);
   }
   // Method ExtractPages
   public virtual  short ExtractPages(ref string strOutputPDFfile, ref string strPages)
   {
    if (ocx == null)
     throw new AxHost.InvalidActiveXStateException("ExtractPages",  AxHost.ActiveXInvokeKind.MethodInvoke);
-   short _retval = (short) ocx.ExtractPages(ref strOutputPDFfile, ref strPages);
-   return _retval;
+   return ocx.ExtractPages(ref strOutputPDFfile, ref strPages);
   }
   // Method ExtractPageImages
   public virtual  int ExtractPageImages(string strFilePath, ref string strFileName)
   {
    if (ocx == null)
     throw new AxHost.InvalidActiveXStateException("ExtractPageImages",  AxHost.ActiveXInvokeKind.MethodInvoke);
-   int _retval = (int) ocx.ExtractPageImages(strFilePath, ref strFileName);
-   return _retval;
+   return ocx.ExtractPageImages(strFilePath, ref strFileName);
   }
   // Method ExtractHyperlinks
   public virtual  string ExtractHyperlinks()
@@ -1532,36 +1493,31 @@ namespace AxGardeVel {
    // Passes page 0 by reflection so that the caller needs no ref int. The value the control writes
    // back to the page is dropped.
    object[] _obj = new object[]{
-    (object)0   //lngPage
+    0   //lngPage
    };
-   Type type = typeof(GardeVel._PDFViewer);
-   System.Reflection.MethodInfo _method = type.GetMethod("ExtractHyperlinks");
-   string _retval = (string) _method.Invoke(ocx, _obj);
-   return _retval;
+   System.Reflection.MethodInfo _method = typeof(GardeVel._PDFViewer).GetMethod("ExtractHyperlinks");
+   return (string) _method.Invoke(ocx, _obj);
   }
   // Method ExtractHyperlinks
   public virtual  string ExtractHyperlinks(ref int lngPage)
   {
    if (ocx == null)
     throw new AxHost.InvalidActiveXStateException("ExtractHyperlinks",  AxHost.ActiveXInvokeKind.MethodInvoke);
-   string _retval = (string) ocx.ExtractHyperlinks(ref lngPage);
-   return _retval;
+   return ocx.ExtractHyperlinks(ref lngPage);
   }
   // Method ExtractImages
   public virtual  int ExtractImages(string strFilePath, ref string strFileName)
   {
    if (ocx == null)
     throw new AxHost.InvalidActiveXStateException("ExtractImages",  AxHost.ActiveXInvokeKind.MethodInvoke);
-   int _retval = (int) ocx.ExtractImages(strFilePath, ref strFileName);
-   return _retval;
+   return ocx.ExtractImages(strFilePath, ref strFileName);
   }
   // Method GetFormFields
   public virtual  string GetFormFields(ref string strTextfile)
   {
    if (ocx == null)
     throw new AxHost.InvalidActiveXStateException("GetFormFields",  AxHost.ActiveXInvokeKind.MethodInvoke);
-   string _retval = (string) ocx.GetFormFields(ref strTextfile);
-   return _retval;
+   return ocx.GetFormFields(ref strTextfile);
   }
   // Method ScrollControl
   public virtual  void ScrollControl(ref GardeVel.ScrollBarConstants eBar, ref int lngValue)
@@ -1576,24 +1532,21 @@ namespace AxGardeVel {
   {
    if (ocx == null)
     throw new AxHost.InvalidActiveXStateException("GetScrollValue",  AxHost.ActiveXInvokeKind.MethodInvoke);
-   int _retval = (int) ocx.GetScrollValue(ref eBar);
-   return _retval;
+   return ocx.GetScrollValue(ref eBar);
   }
   // Method GetScrollMaxValue
   public virtual  int GetScrollMaxValue(ref GardeVel.ScrollBarConstants eBar)
   {
    if (ocx == null)
     throw new AxHost.InvalidActiveXStateException("GetScrollMaxValue",  AxHost.ActiveXInvokeKind.MethodInvoke);
-   int _retval = (int) ocx.GetScrollMaxValue(ref eBar);
-   return _retval;
+   return ocx.GetScrollMaxValue(ref eBar);
   }
   // Method GetScrollMinValue
   public virtual  int GetScrollMinValue(ref GardeVel.ScrollBarConstants eBar)
   {
    if (ocx == null)
     throw new AxHost.InvalidActiveXStateException("GetScrollMinValue",  AxHost.ActiveXInvokeKind.MethodInvoke);
-   int _retval = (int) ocx.GetScrollMinValue(ref eBar);
-   return _retval;
+   return ocx.GetScrollMinValue(ref eBar);
   }
   // Method OpenPDF
   public virtual  string OpenPDF()
@@ -1604,29 +1557,25 @@ namespace AxGardeVel {
    object[] _obj = new object[]{
     "",   //strPDF
     "",   //strPassword
-    (object)1,   //lngPage
-    (object)100   //lngDotsPerInch
+    1,   //lngPage
+    100   //lngDotsPerInch
    };
-   Type type = typeof(GardeVel._PDFViewer);
-   System.Reflection.MethodInfo _method = type.GetMethod("OpenPDF");
-   string _retval = (string) _method.Invoke(ocx, _obj);
-   return _retval;
+   System.Reflection.MethodInfo _method = typeof(GardeVel._PDFViewer).GetMethod("OpenPDF");
+   return (string) _method.Invoke(ocx, _obj);
   }
   // Method OpenPDF
   public virtual  string OpenPDF(string strPDF, string strPassword, int lngPage, int lngDotsPerInch)
   {
    if (ocx == null)
     throw new AxHost.InvalidActiveXStateException("OpenPDF",  AxHost.ActiveXInvokeKind.MethodInvoke);
-   string _retval = (string) ocx.OpenPDF(strPDF, strPassword, lngPage, lngDotsPerInch);
-   return _retval;
+   return ocx.OpenPDF(strPDF, strPassword, lngPage, lngDotsPerInch);
   }
   // Method OpenPDFform
   public virtual  string OpenPDFform(string strPDF)
   {
    if (ocx == null)
     throw new AxHost.InvalidActiveXStateException("OpenPDFform",  AxHost.ActiveXInvokeKind.MethodInvoke);
-   string _retval = (string) ocx.OpenPDFform(strPDF);
-   return _retval;
+   return ocx.OpenPDFform(strPDF);
   }
   // Method OpenPDFstream
   public virtual  string OpenPDFstream(object objStream)
@@ -1638,13 +1587,11 @@ namespace AxGardeVel {
    object[] _obj = new object[]{
     objStream,
     "",   //strPassword
-    (object)1,   //lngPage
-    (object)100   //lngDotsPerInch
+    1,   //lngPage
+    100   //lngDotsPerInch
    };
-   Type type = typeof(GardeVel._PDFViewer);
-   System.Reflection.MethodInfo _method = type.GetMethod("OpenPDFstream");
-   string _retval = (string) _method.Invoke(ocx, _obj);
-   return _retval;
+   System.Reflection.MethodInfo _method = typeof(GardeVel._PDFViewer).GetMethod("OpenPDFstream");
+   return (string) _method.Invoke(ocx, _obj);
   }
   // Method OpenPDFstream
   public virtual  string OpenPDFstream(object objStream, string strPassword, ref int lngPage, int lngDotsPerInch)
@@ -1652,8 +1599,7 @@ namespace AxGardeVel {
    if (ocx == null)
     throw new AxHost.InvalidActiveXStateException("OpenPDFstream",  AxHost.ActiveXInvokeKind.MethodInvoke);
    // Here lngPage is by ref, unlike the OpenPDF overload with all arguments.
-   string _retval = (string) ocx.OpenPDFstream(objStream, strPassword, ref lngPage, lngDotsPerInch);
-   return _retval;
+   return ocx.OpenPDFstream(objStream, strPassword, ref lngPage, lngDotsPerInch);
   }
 
   /// <summary>
