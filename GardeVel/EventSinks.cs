@@ -57,7 +57,7 @@ namespace GardeVel
             this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out ppCP);
             // One connection point serves every subscription; each handler gets its own sink
             // helper and cookie rather than sharing one sink.
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)ppCP;
+            this.m_ConnectionPoint = ppCP;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 

@@ -8,7 +8,7 @@ namespace GardeVel
 	/// COM interface bound by this GUID; member order and DispIds must match the registered type
 	/// library, so reordering or renumbering breaks late and early binding alike.
 	/// </summary>
-	[Guid("600CEC5F-3484-4BEA-AFD4-57BA119A3B36"), TypeLibType((short)4304)]
+	[Guid("600CEC5F-3484-4BEA-AFD4-57BA119A3B36"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public partial interface _ISubclass
 	{

@@ -8,7 +8,7 @@ namespace GardeVel
 	/// The DispIds below jump in places, so the numbers must stay as declared rather than being
 	/// renumbered sequentially.
 	/// </summary>
-	[Guid("1A246702-45AA-42E9-B27B-8840EA60A769"), TypeLibType((short)4304)]
+	[Guid("1A246702-45AA-42E9-B27B-8840EA60A769"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[ComImport]
 	public interface _PDFViewer
 	{

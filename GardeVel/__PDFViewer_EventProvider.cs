@@ -62,7 +62,7 @@ namespace GardeVel
             // If the viewer does not offer this interface, interop raises a COMException. Both
             // fields then stay null and the next add tries again.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref IID___PDFViewer_Event, out pCP);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            this.m_ConnectionPoint = pCP;
             // The list is created only after the connection point was found. If the lookup fails,
             // the list is not touched.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
