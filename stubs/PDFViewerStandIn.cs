@@ -268,8 +268,7 @@ namespace GardeVel.StandIn
 
         public short ExtractPages(ref string strOutputPDFfile, ref string strPages)
         {
-            var ranges = strPages.Split(',').Select(r => r.Split('-')).ToList();
-            foreach (var range in ranges)
+            foreach (var range in strPages.Split(',').Select(r => r.Split('-')))
             {
                 int start, end;
                 if (range.Length > 2 || !int.TryParse(range[0], out start) || !int.TryParse(range[range.Length - 1], out end) || !IsRange(start, end))
