@@ -39,10 +39,10 @@ namespace GardeVel
         private void Init()
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
-            // This is the interface ID of the __PDFViewer_Event source interface, as the component
+            // This is the interface ID of the __PDFViewer source interface, as the component
             // defines it. Guid(byte[]) needs exactly 16 bytes and byte order matters, so the table
             // must stay as it is.
-            System.Guid IID___PDFViewer_Event = new System.Guid(new byte[] {
+            System.Guid IID___PDFViewer = new System.Guid(new byte[] {
                         174,
                         96,
                         127,
@@ -61,7 +61,7 @@ namespace GardeVel
                         207});
             // If the viewer does not offer this interface, interop raises a COMException. Both
             // fields then stay null and the next add tries again.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref IID___PDFViewer_Event, out pCP);
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref IID___PDFViewer, out pCP);
             this.m_ConnectionPoint = pCP;
             // The list is created only after the connection point was found. If the lookup fails,
             // the list is not touched.
