@@ -377,14 +377,14 @@ namespace GardeVel
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610809345)]
-		void AttachMessage([In, Out, MarshalAs(UnmanagedType.Interface)] ref ISubclass iwp, [In] int hwnd, [In] int iMsg);
+		new void AttachMessage([In, Out, MarshalAs(UnmanagedType.Interface)] ref ISubclass iwp, [In] int hwnd, [In] int iMsg);
 
 		/// <summary>
 		/// This takes the same sink, hwnd and message triple as AttachMessage.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610809346)]
-		void DetachMessage([In, Out, MarshalAs(UnmanagedType.Interface)] ref ISubclass iwp, [In] int hwnd, [In] int iMsg);
+		new void DetachMessage([In, Out, MarshalAs(UnmanagedType.Interface)] ref ISubclass iwp, [In] int hwnd, [In] int iMsg);
 
 		/// <summary>
 		/// wParam and lParam are 32-bit ints here, and the int return is the result of the original
@@ -392,6 +392,6 @@ namespace GardeVel
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610809347)]
-		int CallOldWindowProc([In] int hwnd, [In] int iMsg, [In] int wParam, [In] int lParam);
+		new int CallOldWindowProc([In] int hwnd, [In] int iMsg, [In] int wParam, [In] int lParam);
 	}
 }

@@ -18,6 +18,6 @@ namespace GardeVel
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[DispId(1610809344)]
-		int WindowProc([In] int hwnd, [In] int iMsg, [In] int wParam, [In] int lParam);
+		new int WindowProc([In] int hwnd, [In] int iMsg, [In] int wParam, [In] int lParam);
 	}
 }
